@@ -1,0 +1,4 @@
+public class PriceData
+{
+	public enum CurrencyType { SecondCurrency }
+}

@@ -1,0 +1,4 @@
+public class UICurrencyPopup
+{
+	public static int tempDiamondsIndex;
+}
