@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 namespace UnityEngine;
 
 public enum Space { Self }
@@ -21,7 +22,7 @@ public class Transform : Object
 	public Object gameObject => this;
 	public void Rotate(float x, float y, float z, Space relativeTo) => angle += z;
 	public List<Object>.Enumerator GetEnumerator() => scene.FindAll(o => (o as Transform)?.parent == this).GetEnumerator();
-	public void SendMessage(string name) => GetType().GetMethod(name, (System.Reflection.BindingFlags)36).Invoke(this, null);
+	public void SendMessage(string name) => GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 }
 public class GameObject : Transform {}
 public class MonoBehaviour : GameObject {}
